@@ -78,6 +78,126 @@ namespace cwbx
 		}
 	}
 
+	[System.Runtime.InteropServices.ComEventInterface(typeof(IcwbxDatabaseUploadRequestEvents), typeof(IcwbxDatabaseUploadRequestEvents_EventProvider))]
+	[System.Runtime.InteropServices.ComVisible(false)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+	public interface IcwbxDatabaseUploadRequestEvents_Event
+	{
+		event IcwbxDatabaseUploadRequestEvents_StatusChangedEventHandler StatusChanged;
+		event IcwbxDatabaseUploadRequestEvents_UploadCompleteEventHandler UploadComplete;
+	}
+
+	internal sealed class IcwbxDatabaseUploadRequestEvents_EventProvider : IcwbxDatabaseUploadRequestEvents_Event, System.IDisposable
+	{
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Collections.Generic.List<IcwbxDatabaseUploadRequestEvents_SinkHelper> m_aEventSinkHelpers = new System.Collections.Generic.List<IcwbxDatabaseUploadRequestEvents_SinkHelper>();
+
+		public IcwbxDatabaseUploadRequestEvents_EventProvider(object source)
+		{
+			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source;
+		}
+
+		public event IcwbxDatabaseUploadRequestEvents_StatusChangedEventHandler StatusChanged
+		{
+			add { Advise(new IcwbxDatabaseUploadRequestEvents_SinkHelper { m_StatusChangedDelegate = value }); }
+			remove { Unadvise(m_aEventSinkHelpers.Find(sink => sink.m_StatusChangedDelegate != null && sink.m_StatusChangedDelegate.Equals(value))); }
+		}
+
+		public event IcwbxDatabaseUploadRequestEvents_UploadCompleteEventHandler UploadComplete
+		{
+			add { Advise(new IcwbxDatabaseUploadRequestEvents_SinkHelper { m_UploadCompleteDelegate = value }); }
+			remove { Unadvise(m_aEventSinkHelpers.Find(sink => sink.m_UploadCompleteDelegate != null && sink.m_UploadCompleteDelegate.Equals(value))); }
+		}
+
+		private void Advise(IcwbxDatabaseUploadRequestEvents_SinkHelper sink)
+		{
+			if (m_ConnectionPoint == null)
+			{
+				System.Guid eventsGuid = typeof(IcwbxDatabaseUploadRequestEvents).GUID;
+				m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
+			}
+			m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+			m_aEventSinkHelpers.Add(sink);
+		}
+
+		private void Unadvise(IcwbxDatabaseUploadRequestEvents_SinkHelper sink)
+		{
+			if (sink == null)
+				return;
+			m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+			m_aEventSinkHelpers.Remove(sink);
+			if (m_aEventSinkHelpers.Count == 0)
+				m_ConnectionPoint = null;
+		}
+
+		public void Dispose()
+		{
+			foreach (IcwbxDatabaseUploadRequestEvents_SinkHelper sink in m_aEventSinkHelpers.ToArray())
+				Unadvise(sink);
+		}
+	}
+
+	[System.Runtime.InteropServices.ComEventInterface(typeof(IcwbxDatabaseDownloadRequestEvents), typeof(IcwbxDatabaseDownloadRequestEvents_EventProvider))]
+	[System.Runtime.InteropServices.ComVisible(false)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+	public interface IcwbxDatabaseDownloadRequestEvents_Event
+	{
+		event IcwbxDatabaseDownloadRequestEvents_DownloadCompleteEventHandler DownloadComplete;
+		event IcwbxDatabaseDownloadRequestEvents_StatusChangedEventHandler StatusChanged;
+	}
+
+	internal sealed class IcwbxDatabaseDownloadRequestEvents_EventProvider : IcwbxDatabaseDownloadRequestEvents_Event, System.IDisposable
+	{
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		private System.Collections.Generic.List<IcwbxDatabaseDownloadRequestEvents_SinkHelper> m_aEventSinkHelpers = new System.Collections.Generic.List<IcwbxDatabaseDownloadRequestEvents_SinkHelper>();
+
+		public IcwbxDatabaseDownloadRequestEvents_EventProvider(object source)
+		{
+			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source;
+		}
+
+		public event IcwbxDatabaseDownloadRequestEvents_DownloadCompleteEventHandler DownloadComplete
+		{
+			add { Advise(new IcwbxDatabaseDownloadRequestEvents_SinkHelper { m_DownloadCompleteDelegate = value }); }
+			remove { Unadvise(m_aEventSinkHelpers.Find(sink => sink.m_DownloadCompleteDelegate != null && sink.m_DownloadCompleteDelegate.Equals(value))); }
+		}
+
+		public event IcwbxDatabaseDownloadRequestEvents_StatusChangedEventHandler StatusChanged
+		{
+			add { Advise(new IcwbxDatabaseDownloadRequestEvents_SinkHelper { m_StatusChangedDelegate = value }); }
+			remove { Unadvise(m_aEventSinkHelpers.Find(sink => sink.m_StatusChangedDelegate != null && sink.m_StatusChangedDelegate.Equals(value))); }
+		}
+
+		private void Advise(IcwbxDatabaseDownloadRequestEvents_SinkHelper sink)
+		{
+			if (m_ConnectionPoint == null)
+			{
+				System.Guid eventsGuid = typeof(IcwbxDatabaseDownloadRequestEvents).GUID;
+				m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
+			}
+			m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+			m_aEventSinkHelpers.Add(sink);
+		}
+
+		private void Unadvise(IcwbxDatabaseDownloadRequestEvents_SinkHelper sink)
+		{
+			if (sink == null)
+				return;
+			m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+			m_aEventSinkHelpers.Remove(sink);
+			if (m_aEventSinkHelpers.Count == 0)
+				m_ConnectionPoint = null;
+		}
+
+		public void Dispose()
+		{
+			foreach (IcwbxDatabaseDownloadRequestEvents_SinkHelper sink in m_aEventSinkHelpers.ToArray())
+				Unadvise(sink);
+		}
+	}
+
 	/// <summary>
 	/// Represents an IBM AS/400 or IBM iSeries server to which an IBM iSeries Access session can connect.
 	/// </summary>
