@@ -124,7 +124,7 @@ namespace cwbx
         /// <para>Saves a DatabaseUploadRequest conversion object in a file.</para>
         /// </summary>
         /// <param name="fileName">Holds the name of the file on the PC.</param>
-        /// <param name="overwriteIfxists">Indicates whether the file already exists on the PC.</param>
+        /// <param name="overwriteIfxists">Indicates whether to overwrite the file if it already exists on the PC.</param>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(12)]
         void SaveRequest([In, MarshalAs(UnmanagedType.BStr)] string fileName, [In] bool overwriteIfxists = true);
@@ -186,7 +186,7 @@ namespace cwbx
 
         /// <summary>Saves a DatabaseUploadRequest conversion object in a file.</summary>
         /// <param name="fileName">Holds the name of the file on the PC.</param>
-        /// <param name="overwriteIfxists">Indicates whether the file already exists on the PC.</param>
+        /// <param name="overwriteIfxists">Indicates whether to overwrite the file if it already exists on the PC.</param>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(12)]
         void SaveRequest([In, MarshalAs(UnmanagedType.BStr)] string fileName, [In] bool overwriteIfxists = true);
@@ -618,7 +618,7 @@ namespace cwbx
         /// <para>Explicitly appends a ProgramParameter object to the collection.</para>
         /// </summary>
         /// <param name="Name">Specifies the name of the new ProgramParameter object, which can be used to look it up using the collection's Item property.</param>
-        /// <param name="Type">Specifies the type of this parameter (for example, input, output, input/output). Use cwbrcParameterTypeEnum for input independent types such as cwbrcParameterTypeEnum.cwbrcParameterTypeCHAR and cwbrcParameterTypeEnum.cwbrcParameterTypeLONG.  For input/output types, such as cwbrcParameterTypeEnum.cwbrcInOutTypeCHAR and cwbrcParameterTypeEnum.cwbrcInOutTypeLONG, with appropriate Length.</param>
+        /// <param name="Type">Specifies the type of this parameter (for example, input, output, input/output). Use cwbrcParameterTypeEnum.cwbrcInput, cwbrcParameterTypeEnum.cwbrcOutput or cwbrcParameterTypeEnum.cwbrcInout, with the appropriate Length for output and input/output types.</param>
         /// <param name="Length">Specifies the maximum length in bytes of the object.  It is needed only for input/output or output type parameters.</param>
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -333,7 +333,7 @@ namespace cwbx
 	}
 
 	/// <summary>
-	/// Represents an object that runs a database query and provides facilities for processing the result.
+	/// Represents a command that runs on an IBM i server.
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short)2)]
 	[System.Runtime.InteropServices.ClassInterface((short)0)]
@@ -409,7 +409,7 @@ namespace cwbx
 	}
 
 	/// <summary>
-	/// Represents a DataQueueEntry object after the entry has been read from an IBM iSeries server data queue.
+	/// Represents the sender of a data queue entry after the entry has been read from an IBM iSeries server data queue.
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport]
 	[System.Runtime.InteropServices.Guid("43E0F3E3-3DFA-11D2-8392-0004ACBA1FF2")]
