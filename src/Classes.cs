@@ -203,8 +203,8 @@ namespace cwbx
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("86F9DB12-15D5-11D2-849C-0004AC94E175")]
 	[System.Reflection.DefaultMember("SystemName")]
-	[System.Runtime.InteropServices.TypeLibType((short)2)]
-	[System.Runtime.InteropServices.ClassInterface((short)0)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class AS400SystemClass : IcwbxSystem, AS400System
 	{
 		// Methods:
@@ -270,37 +270,37 @@ namespace cwbx
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport]
 	[System.Runtime.InteropServices.Guid("1D60C9E2-3644-11D4-92E2-002035AE9B5D")]
-	[System.Runtime.InteropServices.TypeLibType((short)16)]
-	[System.Runtime.InteropServices.ClassInterface((short)0)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class BinaryDataClass : IcwbxBinaryData, BinaryData
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(2)]
-		[System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		public virtual extern void Read([System.Runtime.InteropServices.In] int index, [System.Runtime.InteropServices.In] int Length, out byte Bytes);
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(3)]
-		[System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		public virtual extern void Write([System.Runtime.InteropServices.In] int index, [System.Runtime.InteropServices.In] int Length, [System.Runtime.InteropServices.In] ref byte Bytes);
 		/// <summary>
 		/// Specifies the number of bytes to increment the Length property of the BinaryData object.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(5)]
-		[System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		public virtual extern void IncrementLength([System.Runtime.InteropServices.In] int increment);
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(6)]
-		[System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		public virtual extern void ClearLength();
 	}
 
 	/// <summary>
 	/// Provides direct access to data structures that contain client information.
 	/// </summary>
-	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.ClassInterface((short)0)]
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.Guid("86F9DB14-15D5-11D2-849C-0004AC94E175")]
-	[System.Runtime.InteropServices.TypeLibType((short)2)]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	public class ClientInfoClass : IcwbxClientInfo, ClientInfo
 	{
 		// Properties:
@@ -317,8 +317,8 @@ namespace cwbx
 	/// <summary>
 	/// Converts IBM code page data.
 	/// </summary>
-	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short)2)]
-	[System.Runtime.InteropServices.ClassInterface((short)0)]
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.Guid("3DEF9945-1673-11D2-849C-0004AC94E175")]
 	public class CodePageConverterClass : IcwbxCodePageConverter, CodePageConverter
 	{
@@ -335,8 +335,8 @@ namespace cwbx
 	/// <summary>
 	/// Represents a command that runs on an IBM i server.
 	/// </summary>
-	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short)2)]
-	[System.Runtime.InteropServices.ClassInterface((short)0)]
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.Guid("86F9DB27-15D5-11D2-849C-0004AC94E175")]
 	public class CommandClass : IcwbxCommand, Command
 	{
@@ -348,7 +348,7 @@ namespace cwbx
 	/// <summary>
 	/// Represents a data queue, which is an IBM i object that acts as a storage area for data.
 	/// </summary>
-	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.ClassInterface((short)0), System.Runtime.InteropServices.TypeLibType((short)2)]
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.Guid("86F9DB16-15D5-11D2-849C-0004AC94E175")]
 	[System.Reflection.DefaultMember("QueueName")]
 	public class DataQueueClass : IcwbxDataQueue, DataQueue
@@ -414,19 +414,19 @@ namespace cwbx
 	[System.Runtime.InteropServices.ComImport]
 	[System.Runtime.InteropServices.Guid("43E0F3E3-3DFA-11D2-8392-0004ACBA1FF2")]
 	[System.Reflection.DefaultMember("UserProfileName")]
-	[System.Runtime.InteropServices.ClassInterface((short)0)]
+	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class DataQueueSenderInfoClass : IcwbxDataQueueSenderInfo, DataQueueSenderInfo
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(5)]
-		[System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		public virtual extern void Populate([System.Runtime.InteropServices.In] int dqDataHandle, out int ReturnCode);
 	}
 
 	/// <summary>
 	/// Represents a source or target file that contains QSYS.LIB file system information about a source file member.
 	/// </summary>
-	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.ClassInterface((short)0)]
+	[System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.Guid("35DD1AAD-0CAB-11D3-8392-C4CC6678F234")]
 	public class DatabaseAS400FileClass : IcwbxDatabaseAS400File, DatabaseAS400File
 	{
@@ -450,17 +450,17 @@ namespace cwbx
 	/// Collects host data errors for the last upload or download.
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport]
-	[System.Runtime.InteropServices.ClassInterface((short)0)]
+	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	[System.Runtime.InteropServices.Guid("092EA4E8-1E84-11D3-9159-002035AE9B5D")]
 	public class DatabaseDataErrorsClass : IcwbxDatabaseDataErrors, DatabaseDataErrors, System.Collections.IEnumerable
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.InteropServices.DispId(-4)]
-		[System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern System.Collections.IEnumerator GetEnumerator();
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		[System.Runtime.InteropServices.TypeLibFunc((short)1)]
+		[System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
 		[System.Runtime.InteropServices.DispId(2)]
 		public virtual extern void Append([System.Runtime.InteropServices.In] cwbdtDataErrorEnum Type, [System.Runtime.InteropServices.In] int Row, [System.Runtime.InteropServices.In] int Column);
 	}
