@@ -5,7 +5,6 @@ namespace cwbx
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using cwbx;
 
     [Guid("2F148A5F-5D9F-4F34-A400-3E8A7DC261FF")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]

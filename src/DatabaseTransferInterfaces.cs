@@ -5,7 +5,6 @@ namespace cwbx
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using cwbx;
 
 
     [Guid("35DD1AA2-0CAB-11D3-8392-C4CC6678F234")]
