@@ -124,10 +124,10 @@ namespace cwbx
         /// <para>Saves a DatabaseUploadRequest conversion object in a file.</para>
         /// </summary>
         /// <param name="fileName">Holds the name of the file on the PC.</param>
-        /// <param name="overwriteIfxists">Indicates whether to overwrite the file if it already exists on the PC.</param>
+        /// <param name="overwriteIfExists">Indicates whether to overwrite the file if it already exists on the PC.</param>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(12)]
-        void SaveRequest([In, MarshalAs(UnmanagedType.BStr)] string fileName, [In] bool overwriteIfxists = true);
+        void SaveRequest([In, MarshalAs(UnmanagedType.BStr)] string fileName, [In] bool overwriteIfExists = true);
 
         /// <summary>
         /// <para>Invokes the upload transfer.</para>
@@ -186,10 +186,10 @@ namespace cwbx
 
         /// <summary>Saves a DatabaseUploadRequest conversion object in a file.</summary>
         /// <param name="fileName">Holds the name of the file on the PC.</param>
-        /// <param name="overwriteIfxists">Indicates whether to overwrite the file if it already exists on the PC.</param>
+        /// <param name="overwriteIfExists">Indicates whether to overwrite the file if it already exists on the PC.</param>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(12)]
-        void SaveRequest([In, MarshalAs(UnmanagedType.BStr)] string fileName, [In] bool overwriteIfxists = true);
+        void SaveRequest([In, MarshalAs(UnmanagedType.BStr)] string fileName, [In] bool overwriteIfExists = true);
 
         /// <summary>Invokes the upload transfer.</summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -429,7 +429,7 @@ namespace cwbx
 
     /// <summary>
     /// <para>CLSID: 86F9DB19-15D5-11D2-849C-0004AC94E175</para>
-    /// <para>Returns a KeyedDataQueue object handle for the specified namewithin a local context.</para>
+    /// <para>Returns a KeyedDataQueue object handle for the specified name within a local context.</para>
     /// <para>Call the Create method of a KeyedDataQueue object to create a data queue object if the Connection.Connect method does not specify a valid object pointer to an existing data queue.  Specify the properties of this data queue in the DataQueueAttributes object passed to the Create function.</para>
     /// <para>Calls the Delete method of a KeyedDataQueue object to delete a data queue object.  If the Connection.Connect method does not specify a data queue name that represents an existing data queue object, Delete has no effect.</para>
     /// <para>Reads an entry from a data queue object without removing the entry from the queue.</para>
